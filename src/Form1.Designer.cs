@@ -208,6 +208,7 @@ namespace CameraQRcodeMonitor
             this.textBoxIDCardInterval.Size = new System.Drawing.Size(53, 22);
             this.textBoxIDCardInterval.TabIndex = 39;
             this.textBoxIDCardInterval.Text = "4";
+            this.textBoxIDCardInterval.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TextBoxIDCardInterval_KeyPress);
             this.toolTip1.SetToolTip(this.textBoxIDCardInterval, "The program does not save photos between defined intervals");
             // 
             // label10
@@ -238,6 +239,7 @@ namespace CameraQRcodeMonitor
             this.textBoxIDCardSaveFolder.Name = "textBoxIDCardSaveFolder";
             this.textBoxIDCardSaveFolder.Size = new System.Drawing.Size(242, 22);
             this.textBoxIDCardSaveFolder.TabIndex = 36;
+            this.textBoxIDCardSaveFolder.TextChanged += new System.EventHandler(this.TextBoxIDCardSaveFolder_TextChanged);
             this.toolTip1.SetToolTip(this.textBoxIDCardSaveFolder, "Save Folder of Pictures by Card-swiping");
             // 
             // checkBoxAutoFocus
@@ -298,6 +300,7 @@ namespace CameraQRcodeMonitor
             this.textBoxRepeatPhotoSecond.Size = new System.Drawing.Size(47, 22);
             this.textBoxRepeatPhotoSecond.TabIndex = 36;
             this.textBoxRepeatPhotoSecond.Text = "3";
+            this.textBoxRepeatPhotoSecond.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TextBoxRepeatPhotoSecond_KeyPress);
             // 
             // checkBoxReSnapShot
             // 
@@ -636,6 +639,7 @@ namespace CameraQRcodeMonitor
             this.textBoxAutoDeleteDays.Size = new System.Drawing.Size(55, 22);
             this.textBoxAutoDeleteDays.TabIndex = 31;
             this.textBoxAutoDeleteDays.Text = "30";
+            this.textBoxAutoDeleteDays.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TextBoxAutoDeleteDays_KeyPress);
             this.toolTip1.SetToolTip(this.textBoxAutoDeleteDays, "Warning: All expired files will be deleted under the monitoring image storage location!! Please operate cautiously!!!");
             // 
             // label8

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -8,6 +9,7 @@ using System.Threading;
 using System.Windows.Forms;
 using CameraQRcodeMonitor.Properties;
 using Xunit;
+using ZXing;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
@@ -28,18 +30,71 @@ namespace CameraQRcodeMonitor.Tests
             Settings1.Default.Reset();
         }
 
+        /// <summary>Puts the picture in front of the camera: its file is replaced at once.</summary>
+        public void ShowCamera(Bitmap picture, string name = "cam0.png")
+        {
+            string temporary = Path.Combine(Folder, "next.png");
+            using (picture)
+            {
+                picture.Save(temporary, ImageFormat.Png);
+            }
+            string file = Path.Combine(CameraFolder, name);
+            if (File.Exists(file))
+            {
+                File.Replace(temporary, file, null);
+            }
+            else
+            {
+                File.Move(temporary, file);
+            }
+        }
+
+        /// <summary>A white picture with the codes side by side.</summary>
+        public static Bitmap Codes(BarcodeFormat format, params string[] texts)
+        {
+            var picture = new Bitmap(40 + 260 * texts.Length, 300);
+            using (Graphics g = Graphics.FromImage(picture))
+            {
+                g.Clear(Color.White);
+                for (int i = 0; i < texts.Length; i++)
+                {
+                    var writer = new BarcodeWriter { Format = format, Options = { Width = 220, Height = format == BarcodeFormat.QR_CODE ? 220 : 120 } };
+                    using (Bitmap code = writer.Write(texts[i]))
+                    {
+                        g.DrawImage(code, 40 + 260 * i, 40);
+                    }
+                }
+            }
+            return picture;
+        }
+
         /// <summary>Writes a picture as a camera, then opens Form1 and waits for its first frame.</summary>
         public Form1 Start(Bitmap picture = null, Action<Settings1> settings = null)
         {
-            using (Bitmap p = picture ?? new Bitmap(320, 240))
+            if (picture != null || !Directory.GetFiles(CameraFolder).Any())
             {
-                p.Save(Path.Combine(CameraFolder, "cam0.png"));
+                ShowCamera(picture ?? Codes(BarcodeFormat.QR_CODE));
             }
             settings?.Invoke(Settings1.Default);
             Form = new Form1();
             Form.Show();
             Pump(() => Get<PictureBox>("pictureBox1").Image != null);
             return Form;
+        }
+
+        /// <summary>Types the text into the window as a card reader does, Enter at the end.</summary>
+        public void Swipe(string card)
+        {
+            foreach (char c in card + "\r")
+            {
+                Call("Form1_KeyPress", Form, new KeyPressEventArgs(c));
+            }
+        }
+
+        /// <summary>The files below the folder, in name order.</summary>
+        public static string[] Files(string folder, string pattern = "*")
+        {
+            return Directory.Exists(folder) ? Directory.GetFiles(folder, pattern, SearchOption.AllDirectories).OrderBy(f => f).ToArray() : new string[0];
         }
 
         public T Get<T>(string field)
