@@ -1453,7 +1453,7 @@ namespace CameraQRcodeMonitor
                     return false;
                 }
 
-                string imageFileName = unitsubdir + fileName;
+                string imageFileName = (unitsubdir + fileName).Replace('\\', Path.DirectorySeparatorChar);
                 if (imageFormat.ToUpper() == "JPG")
                 {
                     snapShotImage.Save(imageFileName, System.Drawing.Imaging.ImageFormat.Jpeg);

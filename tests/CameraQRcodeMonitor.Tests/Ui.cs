@@ -138,14 +138,31 @@ namespace CameraQRcodeMonitor.Tests
         public static List<string> Answer(DialogResult result, Action action)
         {
             var texts = new List<string>();
+            OnDialog(dialog =>
+            {
+                texts.Add(MessageText(dialog) ?? dialog.Text);
+                dialog.DialogResult = result;
+            }, action);
+            return texts;
+        }
+
+        /// <summary>The text of a message box, null for any other form.</summary>
+        public static string MessageText(Form dialog)
+        {
+            FieldInfo text = dialog.GetType().GetField("msgbox_text", Private);
+            return text == null ? null : (string)text.GetValue(dialog);
+        }
+
+        /// <summary>Runs the action; each dialog it opens is handed to the handler, the newest first, until it closes.</summary>
+        public static void OnDialog(Action<Form> handler, Action action)
+        {
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                if (dialog != null)
                 {
-                    FieldInfo text = dialog.GetType().GetField("msgbox_text", Private);
-                    texts.Add(text != null ? (string)text.GetValue(dialog) : dialog.Text);
-                    dialog.DialogResult = result;
+                    handler(dialog);
                 }
             };
             timer.Start();
@@ -157,7 +174,14 @@ namespace CameraQRcodeMonitor.Tests
             {
                 timer.Dispose();
             }
-            return texts;
+        }
+
+        /// <summary>Sets a field of a dialog as a user would type it, then clicks the dialog's button.</summary>
+        public static void Fill(Form dialog, string textBox, string text, string button)
+        {
+            ((TextBox)dialog.GetType().GetField(textBox, Private).GetValue(dialog)).Text = text;
+            // Clicked after this timer tick returns, so that a message box it opens is answered too.
+            dialog.BeginInvoke(new Action(((Button)dialog.GetType().GetField(button, Private).GetValue(dialog)).PerformClick));
         }
 
         public void Dispose()
