@@ -92,7 +92,7 @@ namespace CameraQRcodeMonitor.Tests
             Assert.False(Register.IsRegister());
             Settings1.Default.registerCode = Convert.ToBase64String(new byte[256]);
             Assert.False(Register.IsRegister());
-            Settings1.Default.Reset();
+            Ui.FirstStart();
         }
 
         [Fact]

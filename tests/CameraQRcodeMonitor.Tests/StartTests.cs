@@ -106,6 +106,8 @@ namespace CameraQRcodeMonitor.Tests
                 Assert.Equal(1, ui.Get<ComboBox>("comboBoxImageFormat").SelectedIndex);
                 Assert.True(ui.Get<CheckBox>("checkBoxHorizontalFlip").Checked);
                 Assert.Equal("30", ui.Get<TextBox>("textBoxAutoDeleteDays").Text);
+                Assert.Equal(Color.Red, Settings1.Default.identifierFontColor);
+                Assert.Equal(12f, Settings1.Default.identifierFont.Size);
 
                 ui.Get<TextBox>("textBoxPre").Text = "changed";
                 Ui.Answer(DialogResult.Yes, () => ui.Raise("ButtonCancel_Click"));

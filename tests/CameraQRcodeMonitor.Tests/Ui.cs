@@ -27,7 +27,7 @@ namespace CameraQRcodeMonitor.Tests
         {
             CameraFolder = Directory.CreateDirectory(Path.Combine(Folder, "camera")).FullName;
             Environment.SetEnvironmentVariable("STUB_CAMERA_DIR", CameraFolder);
-            Settings1.Default.Reset();
+            FirstStart();
         }
 
         /// <summary>Puts the picture in front of the camera: its file is replaced at once.</summary>
@@ -95,6 +95,17 @@ namespace CameraQRcodeMonitor.Tests
         public static string[] Files(string folder, string pattern = "*")
         {
             return Directory.Exists(folder) ? Directory.GetFiles(folder, pattern, SearchOption.AllDirectories).OrderBy(f => f).ToArray() : new string[0];
+        }
+
+        /// <summary>Removes the stored user settings, as on the program's first start.</summary>
+        public static void FirstStart()
+        {
+            string data = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
+            foreach (string folder in Directory.GetDirectories(data).SelectMany(d => Directory.GetDirectories(d, "CameraQRcodeMonitor.Tests_*")))
+            {
+                File.Delete(Path.Combine(folder, "user.config"));
+            }
+            Settings1.Default.Reload();
         }
 
         public T Get<T>(string field)
@@ -191,7 +202,7 @@ namespace CameraQRcodeMonitor.Tests
             {
                 Form.Dispose();
             }
-            Settings1.Default.Reset();
+            FirstStart();
             try
             {
                 Directory.Delete(Folder, true);
