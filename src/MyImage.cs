@@ -128,7 +128,7 @@ namespace CameraQRcodeMonitor
             string baseName = Path.Combine(folder, prefix + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmss"));
             try
             {
-                File.WriteAllLines(baseName + ".txt", codes, Encoding.UTF8);
+                File.WriteAllLines(baseName + ".txt", codes);
             }
             catch (Exception ee)
             {
