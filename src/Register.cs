@@ -35,7 +35,7 @@ namespace CameraQRcodeMonitor
                 {
                     rsa.FromXmlString(PublicKey);
                     byte[] signature = Convert.FromBase64String(Settings1.Default.registerCode);
-                    return signature.Length > 0 && rsa.VerifyData(Encoding.UTF8.GetBytes(GetMachineCode()), "SHA256", signature);
+                    return rsa.VerifyData(Encoding.UTF8.GetBytes(GetMachineCode()), "SHA256", signature);
                 }
             }
             catch (Exception)

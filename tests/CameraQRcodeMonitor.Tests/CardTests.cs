@@ -80,6 +80,12 @@ namespace CameraQRcodeMonitor.Tests
 
                 ui.Swipe("4321");
                 Assert.Equal(Path.Combine(card, "lane2", Today), Path.GetDirectoryName(Ui.Files(card).Single()));
+
+                string other = Path.Combine(ui.Folder, "other");
+                ui.Get<TextBox>("textBoxIDCardSaveFolder").Text = other;
+                ui.Get<TextBox>("textBoxIDCardInterval").Text = "0";
+                ui.Swipe("8765");
+                Assert.Equal(Path.Combine(other, Today), Path.GetDirectoryName(Ui.Files(other).Single()));
             }
         }
 
