@@ -69,7 +69,6 @@ namespace CameraQRcodeMonitor
             {
                 videoSource.SignalToStop();
                 videoSource.WaitForStop();
-                videoSource.NewFrame -= VideoSource_NewFrame;
                 videoSource = null;
             }
             capturedImage = null;

@@ -109,12 +109,6 @@ namespace AForge.Video.DirectShow
             }
         }
 
-        public void Stop()
-        {
-            SignalToStop();
-            WaitForStop();
-        }
-
         public void DisplayPropertyPage(IntPtr parentWindow)
         {
             Size size = (VideoResolution ?? VideoCapabilities[0]).FrameSize;
