@@ -641,7 +641,7 @@ namespace CameraQRcodeMonitor
                 toolStripStatusLabel1.Text = "Monitoring has stopped!";
                 toolStripStatusLabel1.ForeColor = Color.Green;
                 monitoring = false;
-                QRcode = "";
+                QRcodes = null;
             }
         }
 
@@ -1243,6 +1243,7 @@ namespace CameraQRcodeMonitor
                 OptionsToolStripMenuItem.Text = "&ShowOption";
                 monitorIDCard = true;
                 OptionsToolStripMenuItem.Image = Resources.show_sidebar;
+                pictureBox1.Focus();
             }
             SetButtonPosition();
         }
@@ -1750,6 +1751,7 @@ namespace CameraQRcodeMonitor
                 // paused it.
                 monitorIDCard = checkBoxMonitorIDCard.Checked;
                 SetButtonPosition();
+                pictureBox1.Focus();
                 // Restarting applies a changed monitoring mode to the timers.
                 if (monitoring == true)
                 {//重新开始监控
@@ -1775,6 +1777,7 @@ namespace CameraQRcodeMonitor
                 OptionsToolStripMenuItem.Image = Resources.show_sidebar;
                 monitorIDCard = checkBoxMonitorIDCard.Checked;
                 SetButtonPosition();
+                pictureBox1.Focus();
             }
         }
 

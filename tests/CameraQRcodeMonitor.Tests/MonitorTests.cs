@@ -97,7 +97,7 @@ namespace CameraQRcodeMonitor.Tests
         }
 
         [Fact]
-        public void MultiMonitoringWritesTheCodesAndThePictureOnlyWhenAsked()
+        public void MultiMonitoringWritesTheCodesAgainAfterARestartAndThePictureOnlyWhenAsked()
         {
             using (var ui = new Ui())
             {
@@ -118,10 +118,16 @@ namespace CameraQRcodeMonitor.Tests
                 Ui.Pump(() => false, 1500);
                 Assert.Single(Ui.Files(multi, "*.txt"));
 
+                ui.Raise("StopMonitoringToolStripMenuItem_Click");
+                ui.Raise("StartMonitoringMToolStripMenuItem_Click");
+                Assert.True(Ui.Pump(() => Ui.Files(multi, "*.txt").Length == 2, 4000));
+                // File names end in seconds, so the next save must come in a later second.
+                Ui.Pump(() => false, 1100);
+
                 ui.Get<CheckBox>("checkBoxSaveMultiQRPhoto").Checked = false;
                 ui.ShowCamera(Ui.Codes(BarcodeFormat.QR_CODE, "RIGHT", "THIRD"));
-                Assert.True(Ui.Pump(() => Ui.Files(multi, "*.txt").Length == 2, 4000));
-                Assert.Single(Ui.Files(multi, "*.JPG"));
+                Assert.True(Ui.Pump(() => Ui.Files(multi, "*.txt").Length == 3, 4000));
+                Assert.Equal(2, Ui.Files(multi, "*.JPG").Length);
             }
         }
 

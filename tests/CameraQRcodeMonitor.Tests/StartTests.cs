@@ -84,17 +84,24 @@ namespace CameraQRcodeMonitor.Tests
         }
 
         [Fact]
-        public void SavedOptionsComeBackAtTheNextStartAndCancelRestoresThem()
+        public void SavedOptionsComeBackAtTheNextStartAndCancelRestoresThemAndHidingHandsKeysBack()
         {
             using (var ui = new Ui())
             {
                 ui.Start();
+                ui.Raise("OptionsToolStripMenuItem_Click");
+                ui.Get<TextBox>("textBoxPre").Focus();
+                ui.Raise("OptionsToolStripMenuItem_Click");
+                Assert.Same(ui.Get<PictureBox>("pictureBox1"), ui.Form.ActiveControl);
+                ui.Raise("OptionsToolStripMenuItem_Click");
+                ui.Get<Button>("buttonSave").Focus();
                 ui.Get<TextBox>("textBoxSavePath").Text = ui.Folder;
                 ui.Get<TextBox>("textBoxPre").Text = "gate";
                 ui.Get<ComboBox>("comboBoxImageFormat").SelectedIndex = 1;
                 ui.Get<CheckBox>("checkBoxHorizontalFlip").Checked = true;
                 ui.Get<TextBox>("textBoxAutoDeleteDays").Text = "0";
                 Ui.Answer(DialogResult.Yes, () => ui.Raise("ButtonSave_Click"));
+                Assert.Same(ui.Get<PictureBox>("pictureBox1"), ui.Form.ActiveControl);
                 ui.Form.Dispose();
                 Camera.CloseVideoSource();
 
@@ -109,9 +116,12 @@ namespace CameraQRcodeMonitor.Tests
                 Assert.Equal(Color.Red, Settings1.Default.identifierFontColor);
                 Assert.Equal(12f, Settings1.Default.identifierFont.Size);
 
+                ui.Raise("OptionsToolStripMenuItem_Click");
+                ui.Get<TextBox>("textBoxPre").Focus();
                 ui.Get<TextBox>("textBoxPre").Text = "changed";
                 Ui.Answer(DialogResult.Yes, () => ui.Raise("ButtonCancel_Click"));
                 Assert.Equal("gate", ui.Get<TextBox>("textBoxPre").Text);
+                Assert.Same(ui.Get<PictureBox>("pictureBox1"), ui.Form.ActiveControl);
             }
         }
 
