@@ -48,7 +48,9 @@ namespace CameraQRcodeMonitor
         {
             // Binding a new DataSource fires SelectedIndexChanged on the camera list. This flag
             // makes that handler return early, so refreshing the list does not close and reopen
-            // the camera.
+            // the camera. Its previous value comes back afterwards, so a search from LoadOptions
+            // leaves the handlers suppressed there.
+            bool donotOpen = donotOpenCamera;
             donotOpenCamera = true;
             
             var vl=Camera.GetCamList();
@@ -56,7 +58,7 @@ namespace CameraQRcodeMonitor
             this.comboBoxCamera.DisplayMember = "DeviceName";
             this.comboBoxCamera.ValueMember = "DeviceMonikerString";
 
-            donotOpenCamera = false;
+            donotOpenCamera = donotOpen;
 
         }
         
@@ -275,6 +277,12 @@ namespace CameraQRcodeMonitor
             }
 
             //识别二维码
+            // The previous sample is disposed before the next clone, so no tick leaves a bitmap
+            // behind.
+            if (MyImage.imageSample != null)
+            {
+                MyImage.imageSample.Dispose();
+            }
             MyImage.imageSample = (Bitmap)Camera.capturedImage.Clone();
             if (MyImage.horizontalFlip)//左右反转
             {
@@ -1083,9 +1091,9 @@ namespace CameraQRcodeMonitor
                 {//在子文件夹中查找后删除
                     DeleteImageFilesInPath(subDirArray[i], beforeDays);
                     string subPath = subDirArray[i];
-                    // An empty subfolder is removed only when its own creation time is also past
-                    // the limit.
-                    if (Directory.GetFiles(subPath).Length == 0)
+                    // An empty subfolder, with no files and no folders left, is removed only when
+                    // its own creation time is also past the limit.
+                    if ((Directory.GetFiles(subPath).Length == 0) && Directory.GetDirectories(subPath).Length == 0)
                     {//如果是没有文件的空文件夹
                         DirectoryInfo dd = new DirectoryInfo(subPath);
                         TimeSpan t = DateTime.Now - dd.CreationTime;
@@ -1628,7 +1636,16 @@ namespace CameraQRcodeMonitor
 
                         FileInfo fileInfo = new FileInfo(fileName);
                         long delMemSize = fileInfo.Length;
-                        File.Delete(fileName);
+                        try
+                        {
+                            File.Delete(fileName);
+                        }
+                        catch
+                        {
+                            // A locked or read-only file stays and does not count toward the
+                            // reduction. Cleaning goes on with the next file.
+                            continue;
+                        }
 
                         currentSize = currentSize - delMemSize;
                         // ss is long, so limit × 1024 × 1024 does not overflow int. Deletion stops
@@ -1659,7 +1676,14 @@ namespace CameraQRcodeMonitor
             // children are removed below stays until the next run.
             if (files.Length == 0 && subDirectories.Length == 0)
             {//判断是否为空文件夹
-                Directory.Delete(folderName);
+                try
+                {
+                    Directory.Delete(folderName);
+                }
+                catch
+                {
+                    // A folder that cannot be removed stays. The other folders are still checked.
+                }
             }
             for (int i = 0; i < subDirectories.Length; i++)
             {//在子文件夹中删除空文件夹

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -138,21 +139,41 @@ namespace CameraQRcodeMonitor.Tests
             {
                 string qr = Path.Combine(ui.Folder, "qr");
                 string day = Directory.CreateDirectory(Path.Combine(qr, "20240101")).FullName;
+                string locked = Directory.CreateDirectory(Path.Combine(qr, "locked")).FullName;
+                string[] empty = Enumerable.Range(0, 9).Select(i => Directory.CreateDirectory(Path.Combine(qr, "empty" + i)).FullName).ToArray();
                 string[] files = new[] { "e.jpg", "d.png", "c.txt", "b.jpg", "a.jpg" }.Select(f => Path.Combine(day, f)).ToArray();
                 for (int i = 0; i < files.Length; i++)
                 {
                     File.WriteAllBytes(files[i], new byte[512000]);
                     File.SetLastWriteTime(files[i], DateTime.Now.AddHours(i - 10));
                 }
-                ui.Start(null, s =>
+                // Neither the oldest file nor the locked empty folder can be deleted. The other files
+                // and the nine empty folders, read before or after the locked one, still go.
+                Chattr("+i", files[0], locked);
+                try
                 {
-                    s.savePath = qr;
-                    s.autoDelWhenPathFull = true;
-                    s.savePathSize = 1;
-                });
-                Assert.True(Ui.Pump(() => !File.Exists(files[2])));
-                Ui.Pump(() => false, 500);
-                Assert.Equal(new[] { files[4], files[3] }, Ui.Files(qr));
+                    ui.Start(null, s =>
+                    {
+                        s.savePath = qr;
+                        s.autoDelWhenPathFull = true;
+                        s.savePathSize = 1;
+                    });
+                    Assert.True(Ui.Pump(() => !File.Exists(files[3]) && !empty.Any(Directory.Exists)));
+                    Assert.Equal(new[] { files[4], files[0] }, Ui.Files(qr));
+                }
+                finally
+                {
+                    Chattr("-i", files[0], locked);
+                }
+            }
+        }
+
+        private static void Chattr(string flag, params string[] paths)
+        {
+            using (Process chattr = Process.Start(new ProcessStartInfo("chattr", flag + " \"" + string.Join("\" \"", paths) + "\"") { UseShellExecute = false }))
+            {
+                chattr.WaitForExit();
+                Assert.Equal(0, chattr.ExitCode);
             }
         }
 
