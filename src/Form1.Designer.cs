@@ -323,7 +323,7 @@ namespace CameraQRcodeMonitor
             this.buttonOpenFolder.TabIndex = 8;
             this.toolTip1.SetToolTip(this.buttonOpenFolder, "Select Picture Save Folder");
             this.buttonOpenFolder.UseVisualStyleBackColor = true;
-            this.buttonOpenFolder.Click += new System.EventHandler(this.Button3_Click);
+            this.buttonOpenFolder.Click += new System.EventHandler(this.ButtonOpenFolder_Click);
             // 
             // textBoxSavePath
             // 
@@ -438,7 +438,7 @@ namespace CameraQRcodeMonitor
             this.checkBoxHorizontalFlip.TabIndex = 27;
             this.checkBoxHorizontalFlip.Text = "Horizontal flip";
             this.checkBoxHorizontalFlip.UseVisualStyleBackColor = true;
-            this.checkBoxHorizontalFlip.CheckedChanged += new System.EventHandler(this.CheckBox2_CheckedChanged);
+            this.checkBoxHorizontalFlip.CheckedChanged += new System.EventHandler(this.CheckBoxHorizontalFlip_CheckedChanged);
             // 
             // buttonSetColor
             // 
@@ -712,7 +712,7 @@ namespace CameraQRcodeMonitor
             this.checkBoxAutoRun.TabIndex = 3;
             this.checkBoxAutoRun.Text = "Auto Run";
             this.checkBoxAutoRun.UseVisualStyleBackColor = true;
-            this.checkBoxAutoRun.CheckedChanged += new System.EventHandler(this.CheckBox1_CheckedChanged);
+            this.checkBoxAutoRun.CheckedChanged += new System.EventHandler(this.CheckBoxAutoRun_CheckedChanged);
             // 
             // webBrowser1
             // 
@@ -910,7 +910,7 @@ namespace CameraQRcodeMonitor
             this.HelpToolStripMenuItem.Name = "HelpToolStripMenuItem";
             this.HelpToolStripMenuItem.Size = new System.Drawing.Size(59, 20);
             this.HelpToolStripMenuItem.Text = "&Help";
-            this.HelpToolStripMenuItem.Click += new System.EventHandler(this.关于ToolStripMenuItem_Click);
+            this.HelpToolStripMenuItem.Click += new System.EventHandler(this.HelpToolStripMenuItem_Click);
             // 
             // toolStripMenuItem2
             // 
@@ -969,7 +969,7 @@ namespace CameraQRcodeMonitor
             this.toolStripMenuItemRegister.Name = "toolStripMenuItemRegister";
             this.toolStripMenuItemRegister.Size = new System.Drawing.Size(77, 20);
             this.toolStripMenuItemRegister.Text = "Register";
-            this.toolStripMenuItemRegister.Click += new System.EventHandler(this.ToolStripMenuItem8_Click);
+            this.toolStripMenuItemRegister.Click += new System.EventHandler(this.ToolStripMenuItemRegister_Click);
             // 
             // Form1
             // 

@@ -97,7 +97,7 @@ namespace CameraQRcodeMonitor
 
         }
 
-        private void CheckBox1_CheckedChanged(object sender, EventArgs e)
+        private void CheckBoxAutoRun_CheckedChanged(object sender, EventArgs e)
         {
             if (checkBoxAutoRun.Checked==true)
             {
@@ -213,7 +213,7 @@ namespace CameraQRcodeMonitor
          /// <summary>
          /// 设置截图保存路径
          /// </summary>
-        private void Button3_Click(object sender, EventArgs e)
+        private void ButtonOpenFolder_Click(object sender, EventArgs e)
         {
 
             // Auto-focus is switched off while the folder dialog is open, so the foreground timer
@@ -604,7 +604,7 @@ namespace CameraQRcodeMonitor
             Camera.ReStartCameraByOtherResolution(comboBoxResolution.SelectedIndex);
         }
 
-        private void CheckBox2_CheckedChanged(object sender, EventArgs e)
+        private void CheckBoxHorizontalFlip_CheckedChanged(object sender, EventArgs e)
         {
             if (checkBoxHorizontalFlip.Checked == true)
             {
@@ -969,7 +969,7 @@ namespace CameraQRcodeMonitor
 
         
 
-        private void 关于ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void HelpToolStripMenuItem_Click(object sender, EventArgs e)
         {
             
         }
@@ -1980,7 +1980,7 @@ namespace CameraQRcodeMonitor
         }
 
         [Obsolete]
-        private void ToolStripMenuItem8_Click(object sender, EventArgs e)
+        private void ToolStripMenuItemRegister_Click(object sender, EventArgs e)
         {
             FormRegisterNote frm = new FormRegisterNote();
             frm.ShowDialog();

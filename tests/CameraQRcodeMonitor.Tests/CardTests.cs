@@ -127,7 +127,7 @@ namespace CameraQRcodeMonitor.Tests
                     {
                         dialog.Close();
                     }
-                }, () => ui.Raise("ToolStripMenuItem8_Click"));
+                }, () => ui.Raise("ToolStripMenuItemRegister_Click"));
                 Assert.Equal(new[] { "Please enter the registration code.", "The registration code is invalid." }, messages);
                 Assert.Equal("", Settings1.Default.registerCode);
                 Assert.EndsWith("[Trial Version]", ui.Form.Text);
