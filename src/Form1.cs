@@ -318,17 +318,17 @@ namespace CameraQRcodeMonitor
                 if (checkBoxReSnapShot.Checked==true)//重复拍照
                 {
                     TimeSpan t = DateTime.Now.Subtract(lastQRcodePhotographTime);
-                    int ii = 3;//设定间隔时间
+                    int intervalSeconds = 3;//设定间隔时间
                     try
                     {
                         // An empty or non-numeric box falls back to 3 seconds.
-                        ii = int.Parse(textBoxRepeatPhotoSecond.Text);
+                        intervalSeconds = int.Parse(textBoxRepeatPhotoSecond.Text);
                     }
                     catch
                     {
-                        ii = 3;
+                        intervalSeconds = 3;
                     }
-                    if (t.TotalSeconds > ii)
+                    if (t.TotalSeconds > intervalSeconds)
                     {
                         //识别成功,保存文件
                         SaveQRcodeImageFile(str);
@@ -736,21 +736,21 @@ namespace CameraQRcodeMonitor
 
                 NativeMethods.MessageBoxHelper.IsWorking=true;
                 NativeMethods.MessageBoxHelper.FindAndKillWindow();
-                int iii = 0;
+                int searchCount = 0;
                 // Each pass re-enumerates the cameras and shows a message. The loop ends when the
-                // saved index exists or after 40 passes (iii counts up to 40), so a missing camera
-                // cannot hold up loading indefinitely.
+                // saved index exists or after 40 passes (searchCount counts up to 40), so a missing
+                // camera cannot hold up loading indefinitely.
                 while (comboBoxCamera.Items.Count <= Settings1.Default.cameraIndex)
                 {
                     GetCameraList();
 
-                    MessageBox.Show(this, "No previous camera device was found, and the system will search for 2 minutes repeatedly.，this is " + iii.ToString() + " search", "Note", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(this, "No previous camera device was found, and the system will search for 2 minutes repeatedly.，this is " + searchCount.ToString() + " search", "Note", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     //带参数的提示窗口 是为了设置自动关闭
-                    //iii的用处是记录查询摄像头的次数，如果超过一定次数后解除窗口的死锁状态
+                    //searchCount的用处是记录查询摄像头的次数，如果超过一定次数后解除窗口的死锁状态
                     //解除状态可以防止关闭程序时，因为设置了参数的窗口的死锁状态，需要关闭程序
                     //只能手动强制关闭后，才可以关闭程序，加上这个次数作用可以更新解锁
-                    iii++;
-                    if (iii>39)
+                    searchCount++;
+                    if (searchCount>39)
                     {
                         break;
                     }
@@ -995,13 +995,13 @@ namespace CameraQRcodeMonitor
             // and "IDCard" the card base folder. Any other string leaves the path empty, and the
             // Exists check returns.
             int days = Settings1.Default.autoDeleteDays;
-            string obj2 = obj.ToString();
+            string folderKind = obj.ToString();
             string imagePath = "";
-            if (obj2=="QRcode" )
+            if (folderKind=="QRcode" )
             {
                 imagePath = Settings1.Default.savePath;
             }
-            if (obj2 == "IDCard")
+            if (folderKind == "IDCard")
             {
                 imagePath = Settings1.Default.idCardSavePathOneLevel;
             }
@@ -1377,9 +1377,9 @@ namespace CameraQRcodeMonitor
                 TimeSpan t = nowTime.Subtract(lastIDCardPhotographTime);
                 string intv = textBoxIDCardInterval.Text;
                 // 4 seconds is the default when the interval box does not parse.
-                int ii = 4;
+                int intervalSeconds = 4;
                 try {
-                    ii = int.Parse(intv);
+                    intervalSeconds = int.Parse(intv);
                 }
                 catch { }
                 
@@ -1387,7 +1387,7 @@ namespace CameraQRcodeMonitor
                 // Example with an interval of 4: the last photo at 10:00:00.000 and a swipe at
                 // 10:00:03.500 gives 3500 ms < 4000 ms, so the swipe is refused. The first swipe
                 // always passes because the last time starts at DateTime.MinValue.
-                if ((t.TotalMilliseconds < ii * 1000d))
+                if ((t.TotalMilliseconds < intervalSeconds * 1000d))
                 {//还没有到达满足刷卡拍照时间间隔
                     errMsg = "Not reaching the time interval for taking pictures, the system did not take pictures.";
                     return false;
@@ -1591,37 +1591,37 @@ namespace CameraQRcodeMonitor
                 return;
             }
             // This is in bytes. The limit in the text box is in MB.
-            long ppSize = MyImage.GetDirectoryLength(savePath);
+            long folderLength = MyImage.GetDirectoryLength(savePath);
 
             // Integer division rounds down. For example, 104,857,599 bytes gives 99 MB.
-            int ss1 = (int)(ppSize / 1024 / 1024);
+            int folderSizeMB = (int)(folderLength / 1024 / 1024);
 
-            long ss = 0;
+            long maxSizeMB = 0;
             try
             {
                 // The limit is re-read from the text box. 0 or a value that does not parse means
                 // no limit.
-                ss = int.Parse(textBoxSaveFolderMaxSize.Text);
+                maxSizeMB = int.Parse(textBoxSaveFolderMaxSize.Text);
 
             }
             catch
             {
-                ss = 0;
+                maxSizeMB = 0;
             }
             // A limit of 0, or one that does not parse, disables size-based cleaning. SaveOptions
             // stores 0 in that case.
-            if (ss == 0)
+            if (maxSizeMB == 0)
             {//大小为0时不清除
                 return;
             }
             // The folder must exceed the limit by whole MB. With a limit of 100, a folder of 100.9
             // MB still counts as 100 and is left alone.
-            if (ss1 <= ss)
+            if (folderSizeMB <= maxSizeMB)
             {//还没有满时退出
                 return;
             }
 
-            long currentSize = ppSize;//当前文件夹的大小 以字节做单位
+            long currentSize = folderLength;//当前文件夹的大小 以字节做单位
             // Files are deleted in the order GetAllFiles returns them. Only JPG, PNG and TXT files
             // count toward the reduction.
             string[] filearr=MyImage.GetAllFiles(savePath);
@@ -1648,9 +1648,9 @@ namespace CameraQRcodeMonitor
                         }
 
                         currentSize = currentSize - delMemSize;
-                        // ss is long, so limit × 1024 × 1024 does not overflow int. Deletion stops
-                        // once the running total is at or below the limit in bytes.
-                        if (currentSize <= ss * 1024 * 1024)
+                        // maxSizeMB is long, so limit × 1024 × 1024 does not overflow int. Deletion
+                        // stops once the running total is at or below the limit in bytes.
+                        if (currentSize <= maxSizeMB * 1024 * 1024)
                         {//已经低于预期值
                             break;
                         }
@@ -1918,16 +1918,16 @@ namespace CameraQRcodeMonitor
                 {//判断时间是否满足重新拍照要求
                     // This shares lastQRcodePhotographTime with single-code monitoring.
                     TimeSpan t = DateTime.Now.Subtract(lastQRcodePhotographTime);
-                    int ii = 3;//设定间隔时间
+                    int intervalSeconds = 3;//设定间隔时间
                     try
                     {
-                        ii = int.Parse(textBoxMutltiQRcodeRepeatPhotoSecond.Text);
+                        intervalSeconds = int.Parse(textBoxMutltiQRcodeRepeatPhotoSecond.Text);
                     }
                     catch
                     {
-                        ii = 3;
+                        intervalSeconds = 3;
                     }
-                    if (t.TotalSeconds > ii)
+                    if (t.TotalSeconds > intervalSeconds)
                     {
                         //识别成功,保存文件
                         SaveMultiQRcodeImageFile(strArr, bmp1);
