@@ -53,8 +53,7 @@ namespace CameraQRcodeMonitor
             bool donotOpen = donotOpenCamera;
             donotOpenCamera = true;
             
-            var vl=Camera.GetCamList();
-            this.comboBoxCamera.DataSource = vl;
+            this.comboBoxCamera.DataSource = Camera.GetCamList();
             this.comboBoxCamera.DisplayMember = "DeviceName";
             this.comboBoxCamera.ValueMember = "DeviceMonikerString";
 
@@ -85,14 +84,12 @@ namespace CameraQRcodeMonitor
             int Count = Camera.videoSource.VideoCapabilities.Count();
             for (int i = 0; i < Count; i++)
             {
-                string W, H, R;
+                string W, H;
                 W = Camera.videoSource.VideoCapabilities[i].FrameSize.Width.ToString();
                 H = Camera.videoSource.VideoCapabilities[i].FrameSize.Height.ToString();
                 // Each entry has the form width*height, for example "1280*720". The list position
                 // is the index passed to the camera.
-                R = W + "*" + H;
-               
-                comboBoxResolution.Items.Add(R);
+                comboBoxResolution.Items.Add(W + "*" + H);
             }
 
         }
@@ -845,8 +842,7 @@ namespace CameraQRcodeMonitor
             Settings1.Default.idCardSavePathOneLevel = textBoxIDCardSaveFolder.Text;
             try
             {
-                int ii=int.Parse (textBoxRepeatPhotoSecond.Text);
-                Settings1.Default.QRRepeatPhotoInterval = ii;
+                Settings1.Default.QRRepeatPhotoInterval = int.Parse(textBoxRepeatPhotoSecond.Text);
             }
             catch
             {
@@ -977,7 +973,7 @@ namespace CameraQRcodeMonitor
         private void TextBoxAutoDeleteDays_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Only digits and backspace (code 8) are accepted from typed input.
-            if (((int)e.KeyChar != 8))//控制键
+            if (e.KeyChar != 8)//控制键
             {if (!(e.KeyChar >= '0' && e.KeyChar <= '9'))
                     {
                     e.Handled = true;
@@ -1297,7 +1293,6 @@ namespace CameraQRcodeMonitor
                 //碰见这些功能键时  放弃记录  //接收打印机打印或者复印扫描器刷卡器时发出的刷卡按键
                 return;
             }
-            DateTime dt_temp = DateTime.Now;
 
             // When card monitoring is unchecked or paused, keys return here and are not buffered.
             if (checkBoxMonitorIDCard.Checked == false)
@@ -1338,7 +1333,7 @@ namespace CameraQRcodeMonitor
             else
             {
                 idCode = idCode + e.KeyChar.ToString();
-                _dt = dt_temp;
+                _dt = DateTime.Now;
             }
         }
 
@@ -1375,11 +1370,10 @@ namespace CameraQRcodeMonitor
                 //判断是否到达最低拍照间隔时间
                 DateTime nowTime = System.DateTime.Now;
                 TimeSpan t = nowTime.Subtract(lastIDCardPhotographTime);
-                string intv = textBoxIDCardInterval.Text;
                 // 4 seconds is the default when the interval box does not parse.
                 int intervalSeconds = 4;
                 try {
-                    intervalSeconds = int.Parse(intv);
+                    intervalSeconds = int.Parse(textBoxIDCardInterval.Text);
                 }
                 catch { }
                 
@@ -1503,7 +1497,7 @@ namespace CameraQRcodeMonitor
         private void TextBoxIDCardInterval_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Only digits and backspace (code 8) are accepted from typed input.
-            if (((int)e.KeyChar != 8))//控制键
+            if (e.KeyChar != 8)//控制键
             {
                 if (!(e.KeyChar >= '0' && e.KeyChar <= '9'))
                 {
@@ -1555,7 +1549,7 @@ namespace CameraQRcodeMonitor
 
         private void TextBoxRepeatPhotoSecond_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (((int)e.KeyChar != 8))//控制键
+            if (e.KeyChar != 8)//控制键
             {
                 if (!(e.KeyChar >= '0' && e.KeyChar <= '9'))
                 {
@@ -1566,7 +1560,7 @@ namespace CameraQRcodeMonitor
 
         private void TextBox1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((int)e.KeyChar != 8)//控制键
+            if (e.KeyChar != 8)//控制键
             {
                 if (!(e.KeyChar >= '0' && e.KeyChar <= '9'))
                 {
@@ -1624,8 +1618,7 @@ namespace CameraQRcodeMonitor
             long currentSize = folderLength;//当前文件夹的大小 以字节做单位
             // Files are deleted in the order GetAllFiles returns them. Only JPG, PNG and TXT files
             // count toward the reduction.
-            string[] filearr=MyImage.GetAllFiles(savePath);
-            foreach (string fileName in filearr)
+            foreach (string fileName in MyImage.GetAllFiles(savePath))
             {
                 string ext = fileName.Substring(fileName.LastIndexOf(".") + 1, fileName.Length - fileName.LastIndexOf(".") - 1);
                 if (File.Exists(fileName))
